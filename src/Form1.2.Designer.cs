@@ -462,6 +462,7 @@ namespace Emerytura
             this.comboBox70.FormattingEnabled = true;
             this.comboBox70.Name = "comboBox70";
             this.comboBox70.TextChanged += new System.EventHandler(this.comboBox70_TextChanged);
+            this.comboBox70.SelectedIndexChanged += new System.EventHandler(this.comboBox70_TextChanged);
             // 
             // label72
             // 
@@ -2508,6 +2509,10 @@ namespace Emerytura
             resources.ApplyResources(this.notifyIcon1, "notifyIcon1");
             this.notifyIcon1.Click += new System.EventHandler(this.notifyIcon1_Click);
             this.notifyIcon1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseDoubleClick);
+            // 
+            // printDocument1
+            // 
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
             // printDialog1
             // 

@@ -21,23 +21,7 @@ namespace Emerytura
         Funkcje F = new Funkcje();
         string NL = Environment.NewLine;
         bool gCzyInicjalizacja = true;
-        public const string Sciezka_Dane_Uzytkownika = "Dane uzytkownika.txt";
-        public const string Sciezka_Ustawienia_Kolory = "ustawienia/kolory.txt";
         
-        public const string Sciezka_Kwota_Bazowa_Funkcjonariuszy = "Przepisy/kwota bazowa funkcjonariuszy.txt";
-        public const string Sciezka_Ustawienia_Dziecko = "Przepisy/ustawienia.txt";
-        public const string Sciezka_Ustawienia_Praca = "Przepisy/ustawieniaPraca.txt";
-        public const string Sciezka_Kalendarz_366 = "Kalendarz/366Imienin.txt";
-        public const string Sciezka_Kalendarz_365 = "Kalendarz/365Imienin.txt";
-        public const string Sciezka_GUS_Minimalne_Wynagrodzenie = "GUS/minimalne wynagrodzenie.txt";
-        public const string Sciezka_GUS_Przecietne_Wynagrodzenie = "GUS/przecietne wynagrodzenie.txt";
-        public const string Sciezka_GUS_Cena_1m2 = "GUS/cena 1 m2.txt";
-        public const string Sciezka_Zolnierze_Uposazenia = "Wojsko/uposazenie.txt";
-        public const string Sciezka_Zolnierze_Wskaznik_Kwoty_Bazowej_Zolnierze = "Wojsko/wskaznik kwoty bazowej.txt";
-        public const string Sciezka_Zolnierze_Dane_Zolnierzy = "Wojsko/dane wojska.txt";
-        float gWskaznik_Kwoty_Bazowej = 0;
-        float gPrzecietneWynagrodzenie = 0;
-        float NajnizszeUposazenie = 0;
         double[] gUposazenie_tablica_netto = new double[12];
         double[] gEmerytury_tablica_netto = new double[12];
        
@@ -326,10 +310,10 @@ namespace Emerytura
             dateTimePicker20_Koniec_Podrozy.CustomFormat = "yyyy-MM-dd   HH:mm";
             // The trip defaults span exactly one day from now, e.g. a start of 10:00 today gives
             // an end of 10:00 tomorrow.
-            dateTimePicker20_Poczatek_Podrozy.Text = DateTime.Now.ToString();
-            dateTimePicker20_Koniec_Podrozy.Text = DateTime.Now.AddDays(1).ToString();
+            dateTimePicker20_Poczatek_Podrozy.Value = DateTime.Now;
+            dateTimePicker20_Koniec_Podrozy.Value = DateTime.Now.AddDays(1);
             dateTimePicker3_AlarmO.CustomFormat = "HH:mm";
-            dateTimePicker3_AlarmO.Text = DateTime.Now.ToString();
+            dateTimePicker3_AlarmO.Value = DateTime.Now;
 
             #region Podpowiedzi
             toolTip1.SetToolTip(dateTimePicker11_Poczatek_Sluzby, "Data ważna do policzenie wysługi. Wybierz dzień rozpoczęcia służby wojskowej");
