@@ -360,9 +360,9 @@ namespace Emerytura
             #endregion
 
 
-            // Week number is day of year divided by 7 plus one, with integer division: day 1 to 6
-            // gives week 1, day 7 gives week 2.
-            textBox60.AppendText("Dzisiaj jest " + DateTime.Now.DayOfYear.ToString() + " dzień roku. To jest " + (DateTime.Now.DayOfYear / 7 +1).ToString() + " tydzień roku." + NL + "Imieniny obchodzą: " );
+            // Week number counts whole weeks from 1 January: days 1 to 7 give week 1, day 8 gives
+            // week 2.
+            textBox60.AppendText("Dzisiaj jest " + DateTime.Now.DayOfYear.ToString() + " dzień roku. To jest " + ((DateTime.Now.DayOfYear - 1) / 7 +1).ToString() + " tydzień roku." + NL + "Imieniny obchodzą: " );
             // Name days are keyed by day of year, so leap and common years need separate files;
             // February's day count picks which one. Both files must exist even though only one is
             // read.
@@ -405,9 +405,8 @@ namespace Emerytura
             }
             catch (WebException)
             {
-                // Replaces the whole text box, so the day and name-day text written above is lost
-                // when the notice cannot be fetched.
-                textBox60.Text = "Brak dostępu do komunikatów";
+                // Added after the day and name-day text written above.
+                textBox60.AppendText("Brak dostępu do komunikatów");
             }
             #endregion
             // Cleared only after all controls are set, so handlers that check this flag skip work

@@ -181,13 +181,10 @@ namespace Emerytura
 
             textBox24.Text = ((UposBrutto - Temp_Przed_Zdrowotna) * gSkladkaZdrowotnaPracownika / 100d).ToString("0.00");
 
-            // This total applies all four rates to the full gross, not to the reduced base used at
-            // line 152.
-            float Temp_Po_Zdrowotnej = UposBrutto * (
-                gSkladkaEmerytalnaPracownika + 
-                gSkladkaRentowaPracownika +
-                gSkladkaChorobowaPracownika + 
-                gSkladkaZdrowotnaPracownika) / 100f;
+            // The total is the sum of the four contributions above, the health one on its reduced
+            // base.
+            float Temp_Po_Zdrowotnej = (float)(Temp_Przed_Zdrowotna +
+                (UposBrutto - Temp_Przed_Zdrowotna) * gSkladkaZdrowotnaPracownika / 100d);
 
             textBox25.Text = Temp_Po_Zdrowotnej.ToString("0.00");
             // textBox26 must hold a number in the current culture, or the parse throws.
@@ -290,8 +287,8 @@ namespace Emerytura
             textBox12_Do_15_Minut.Text = ObliczRozniceCzasu(Poczatek, Koniec, "cm").ToString();
             textBox12_Do_15_Sekund.Text = ObliczRozniceCzasu(Poczatek, Koniec, "cs").ToString();
 
-            // Once the minimum date has passed, the label changes and the box turns green. The box
-            // is never set back to another colour here.
+            // Once the minimum date has passed, the label changes and the box turns green;
+            // otherwise the box gets its designer colour back.
             if (Koniec < Poczatek)
             {
                 label12_Do_15_Lat.Text = "Minęło już od minimalnej";
@@ -300,6 +297,7 @@ namespace Emerytura
             else
             {
                 label12_Do_15_Lat.Text = "Do " + Lata_Minimalnej + " lat - minimalna emerytura";
+                textBox12_Do_15_Lat.BackColor = SystemColors.InactiveCaption;
             }
 
             // Poczatek was set to the current time at line 232, so it is reset to the service
@@ -384,7 +382,7 @@ namespace Emerytura
             int Lat = ObliczRozniceCzasu(Poczatek, Koniec, "lata");
             int Miesiecy = ObliczRozniceCzasu(Poczatek, Koniec, "miesiace");
 
-            // Only ages 31 to 90 are looked up. Row 3 holds age 31, so age 45 is row 18. The
+            // Only ages 31 to 90 are looked up. Row 3 holds age 30, so age 45 is row 18. The
             // column is the month count plus 2, and column 15 holds the spread between the sexes.
             if (Lat > 30 && Lat < 91)
             {
@@ -519,14 +517,6 @@ namespace Emerytura
             textBox18_Jubileusz.Text = Jubileusz.ToString("0.00");
             //KONIEC JUBILEUSZ
 
-            if (checkBox15_OT.Checked) { 
-                textBox41.Text = "0.00";
-                textBox42.Text = "0.00";
-                textBox18_Jubileusz.Text = "0.00";
-                textBox18_Zwrot_Podatku.Text = "0.00";
-                textBox18_Razem.Text = "0.00";
-            }
-
             //Zwrot podatku:
             double Zwrot = 0;
             // The first two children each count for one gUlgaNaDziecko. The third adds 2000.04,
@@ -571,6 +561,14 @@ namespace Emerytura
                 OdczytajLiczbeFloat(textBox42.Text) +
                 OdczytajLiczbeFloat(textBox18_Jubileusz.Text) +
                 OdczytajLiczbeFloat(textBox18_Zwrot_Podatku.Text)).ToString();
+
+            if (checkBox15_OT.Checked) { 
+                textBox41.Text = "0.00";
+                textBox42.Text = "0.00";
+                textBox18_Jubileusz.Text = "0.00";
+                textBox18_Zwrot_Podatku.Text = "0.00";
+                textBox18_Razem.Text = "0.00";
+            }
         }
 
         /// <summary>

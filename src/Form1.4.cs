@@ -367,7 +367,7 @@ namespace Emerytura
         /// <summary>
         /// Returns pensja times a percentage. For a soldier, below 16 years the percentage moves in
         /// 3-year steps (14 years gives 12%), then one percent per year up to 35. For a police
-        /// officer, 2 to 20 years give three per year, above 20 two per two years (25 years gives
+        /// officer, 2 to 20 years give one per year, above 20 two per two years (25 years gives
         /// 24), and above 34 give 35. Any other DlaKogo gives 0.
         /// </summary>
         private float ObliczDodatekWysluge(float pensja, int czas, string DlaKogo)
@@ -392,13 +392,13 @@ namespace Emerytura
             {
                 if (czas < 21)
                 {
-                    p = czas * 3;
+                    p = czas;
                 }
                 if (czas < 2)
                 {
                     p = 0;
                 }
-                if (czas > 20 && czas < 33)
+                if (czas > 20 && czas < 35)
                 {
                     p = 20 + ((czas - 20) / 2) * 2;
                 }
@@ -807,10 +807,10 @@ namespace Emerytura
                 comboBox70.Items.Add((i + 1).ToString() + " -> " + zaokr(gEmerytury_tablica_netto[i] - skladka).ToString());
             }
             // Entries are labelled 1 to 12, so index Month picks the entry for next month.
-            // December wraps to index 1, which is entry 2, not entry 1.
+            // December wraps to index 0, January's entry.
             if (System.DateTime.Now.Month == 12)
             {
-                comboBox70.SelectedIndex = 1;
+                comboBox70.SelectedIndex = 0;
             }
             else comboBox70.SelectedIndex = System.DateTime.Now.Month;
         }
