@@ -11,5 +11,5 @@ SERWER=$!
 trap 'kill $SERWER' EXIT
 sleep 1
 cd src/bin/Release/net48
-LANG=pl_PL.UTF-8 MONO_IOMAP=all http_proxy=http://127.0.0.1:$PORT \
+LANG=pl_PL.UTF-8 MONO_IOMAP=all ALSA_CONFIG_PATH="$OLDPWD/stubs/alsa/asound.conf" http_proxy=http://127.0.0.1:$PORT \
     LD_PRELOAD="$OLDPWD/stubs/kernel32/libkernel32.so" mono Emerytura.exe

@@ -789,7 +789,7 @@ namespace Emerytura
             float bruttoPomniejszone = bruttoSPodstawaUposazenia * DodatekSocjalny / 100;
             if (checkBox15_OT.Checked)
             {
-                textBox70_Emerytura_Brutto.Text = "0.00";
+                textBox70_Emerytura_Brutto.Text = 0.ToString("0.00");
                 textBox70.Text = "0.00";
             }
             else

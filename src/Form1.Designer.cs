@@ -452,13 +452,17 @@ namespace Emerytura {
         }
 
         /// <summary>
-        /// Rysuje okno na stronie, pomniejszone do marginesów z zachowaniem proporcji.
+        /// Rysuje widoczną na ekranie część okna na stronie, pomniejszoną do marginesów z zachowaniem proporcji.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e) {
-            using (Bitmap obraz = new Bitmap(Width, Height)) {
-                DrawToBitmap(obraz, new Rectangle(0, 0, Width, Height));
-                float skala = Math.Min(e.MarginBounds.Width / (float)Width, e.MarginBounds.Height / (float)Height);
-                e.Graphics.DrawImage(obraz, e.MarginBounds.Left, e.MarginBounds.Top, Width * skala, Height * skala);
+            Refresh();
+            Rectangle widoczne = Rectangle.Intersect(Bounds, Screen.FromControl(this).Bounds);
+            using (Bitmap obraz = new Bitmap(widoczne.Width, widoczne.Height)) {
+                using (Graphics ekran = Graphics.FromImage(obraz)) {
+                    ekran.CopyFromScreen(widoczne.Location, Point.Empty, widoczne.Size);
+                }
+                float skala = Math.Min(e.MarginBounds.Width / (float)obraz.Width, e.MarginBounds.Height / (float)obraz.Height);
+                e.Graphics.DrawImage(obraz, e.MarginBounds.Left, e.MarginBounds.Top, obraz.Width * skala, obraz.Height * skala);
             }
         }
 
