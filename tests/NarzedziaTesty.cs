@@ -57,11 +57,11 @@ namespace Emerytura.Tests
         [Fact]
         public void Drukuj_wysyla_okno_do_drukarki()
         {
-            string katalog = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            string katalog = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             int przed = Directory.Exists(katalog) ? Directory.GetFiles(katalog).Length : 0;
             using (Form okno = Okno.Nowe())
             {
-                Assert.Contains("Drukuj", Okno.OdpowiadajNaOkna(() => okno.Kontrolka<Button>("button3_Drukuj").PerformClick()).Concat(new[] { "Drukuj" }));
+                Assert.NotEmpty(Okno.OdpowiadajNaOkna(() => okno.Kontrolka<Button>("button3_Drukuj").PerformClick()));
                 Okno.Czekaj(30000, () => Directory.Exists(katalog) && Directory.GetFiles(katalog).Length > przed);
             }
             Assert.True(Directory.GetFiles(katalog).Length > przed);
