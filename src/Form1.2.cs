@@ -417,8 +417,12 @@ namespace Emerytura
             Oblicz();
         }
 
+        /// <summary>
+        /// Recomputes for the event handlers once the constructor has filled the controls.
+        /// </summary>
         void ObliczSender(object sender, EventArgs e) 
         {
+            if (gCzyInicjalizacja) return;
             Oblicz();
         }
         /// <summary>

@@ -93,29 +93,29 @@ namespace Emerytura {
 
         private void dateTimePicker130_ValueChanged(object sender, EventArgs e) {
             if (dateTimePicker130_ValueChangedBlokada) return;
-            radioButton13_Dzien_Planowany.Checked = true;
-            if (gCzyInicjalizacja) return;
-            Oblicz();
+            if (radioButton13_Dzien_Planowany.Checked) {
+                ObliczSender(sender, e);
+            } else {
+                radioButton13_Dzien_Planowany.Checked = true;
+            }
         }
 
         private void radioButton130_CheckedChanged(object sender, EventArgs e) {
             if (!radioButton13_Dzis.Checked) return;
             UstawDzienOdejscia(DateTime.Now);
-            if (gCzyInicjalizacja) return;
-            Oblicz();
+            ObliczSender(sender, e);
         }
 
         private void radioButton131_CheckedChanged(object sender, EventArgs e) {
-            if (gCzyInicjalizacja || !radioButton13_Dzien_Planowany.Checked) return;
-            Oblicz();
+            if (!radioButton13_Dzien_Planowany.Checked) return;
+            ObliczSender(sender, e);
         }
 
         private void radioButton132_CheckedChanged(object sender, EventArgs e) {
             if (!radioButton13_DzienZaPolRoku.Checked) return;
             DateTime zaCzteryMiesiace = DateTime.Today.AddMonths(4);
             UstawDzienOdejscia(new DateTime(zaCzteryMiesiace.Year, zaCzteryMiesiace.Month, 1).AddMinutes(-1));
-            if (gCzyInicjalizacja) return;
-            Oblicz();
+            ObliczSender(sender, e);
         }
 
         private void radioButton141_CheckedChanged(object sender, EventArgs e) {
@@ -144,48 +144,40 @@ namespace Emerytura {
             Oblicz();
         }
 
-        /// <summary>
-        /// Przelicza wszystko, gdy konstruktor skończył wypełniać kontrolki.
-        /// </summary>
-        private void ObliczPoInicjalizacji(object sender, EventArgs e) {
-            if (gCzyInicjalizacja) return;
-            Oblicz();
-        }
-
         private void radioButton145_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void radioButton146_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void radioButton147_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void radioButton148_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void numericUpDown15_Dni_ValueChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void comboBox151_TextChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void comboBox150_TextChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void textBox151_TextChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void comboBox150_Klasa_Specjalisty_SelectedIndexChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void comboBox150_Klasa_Specjalisty_KeyPress(object sender, KeyPressEventArgs e) {
@@ -292,19 +284,19 @@ namespace Emerytura {
         }
 
         private void numericUpDown50_ValueChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void checkBox50_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void checkBox51_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void checkBox50_Wspolne_Rozliczenie_CheckedChanged(object sender, EventArgs e) {
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void numericUpDown50_Dni_Urlop_ValueChanged(object sender, EventArgs e) {
@@ -318,7 +310,7 @@ namespace Emerytura {
 
         private void comboBox511_SelectedIndexChanged(object sender, EventArgs e) {
             gPrzecietneWynagrodzenie = float.Parse(comboBox511.Text.Substring(0, comboBox511.Text.LastIndexOf(":")));
-            ObliczPoInicjalizacji(sender, e);
+            ObliczSender(sender, e);
         }
 
         private void linkLabel51_GUS_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
