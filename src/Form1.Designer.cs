@@ -436,26 +436,31 @@ namespace Emerytura {
             new Pomoc_do_programu().Show();
         }
 
+        /// <summary>
+        /// Widoczna na ekranie część okna, zrobiona przed otwarciem okna drukowania.
+        /// </summary>
+        private Bitmap obrazOkna;
+
         private void button3_Drukuj_Click(object sender, EventArgs e) {
-            printDialog1.Document = printDocument1;
-            if (printDialog1.ShowDialog() == DialogResult.OK) {
-                printDocument1.Print();
+            Refresh();
+            Rectangle widoczne = Rectangle.Intersect(Bounds, Screen.FromControl(this).Bounds);
+            using (obrazOkna = new Bitmap(widoczne.Width, widoczne.Height)) {
+                using (Graphics ekran = Graphics.FromImage(obrazOkna)) {
+                    ekran.CopyFromScreen(widoczne.Location, Point.Empty, widoczne.Size);
+                }
+                printDialog1.Document = printDocument1;
+                if (printDialog1.ShowDialog() == DialogResult.OK) {
+                    printDocument1.Print();
+                }
             }
         }
 
         /// <summary>
-        /// Rysuje widoczną na ekranie część okna na stronie, pomniejszoną do marginesów z zachowaniem proporcji.
+        /// Rysuje obraz okna na stronie, pomniejszony do marginesów z zachowaniem proporcji.
         /// </summary>
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e) {
-            Refresh();
-            Rectangle widoczne = Rectangle.Intersect(Bounds, Screen.FromControl(this).Bounds);
-            using (Bitmap obraz = new Bitmap(widoczne.Width, widoczne.Height)) {
-                using (Graphics ekran = Graphics.FromImage(obraz)) {
-                    ekran.CopyFromScreen(widoczne.Location, Point.Empty, widoczne.Size);
-                }
-                float skala = Math.Min(e.MarginBounds.Width / (float)obraz.Width, e.MarginBounds.Height / (float)obraz.Height);
-                e.Graphics.DrawImage(obraz, e.MarginBounds.Left, e.MarginBounds.Top, obraz.Width * skala, obraz.Height * skala);
-            }
+            float skala = Math.Min(e.MarginBounds.Width / (float)obrazOkna.Width, e.MarginBounds.Height / (float)obrazOkna.Height);
+            e.Graphics.DrawImage(obrazOkna, e.MarginBounds.Left, e.MarginBounds.Top, obrazOkna.Width * skala, obrazOkna.Height * skala);
         }
 
         private void button3_Tray_Icon_Click(object sender, EventArgs e) {
