@@ -293,7 +293,7 @@ namespace Emerytura
                 if (F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Zwrot podatku") == "nie") { chB_ZwrotPodatku.Checked = false; } else { chB_ZwrotPodatku.Checked = true; }
                 if (F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Ekwiwalent") == "nie") { chB_Ekwiwalent.Checked = false; } else { chB_Ekwiwalent.Checked = true; }
                 string komentarz = F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Klasa specjalisty");
-                comboBox15_Klasa_Specjalisty.SelectedIndex = comboBox15_Klasa_Specjalisty.Items.IndexOf(komentarz);
+                comboBox15_Klasa_Specjalisty.SelectedIndex = Math.Max(0, comboBox15_Klasa_Specjalisty.Items.IndexOf(komentarz));
                 // NumericUpDown.Value throws when the parsed number lies outside the control's
                 // Minimum to Maximum, which the catch below reports as a corrupt file.
                 numericUpDown150.Value = int.Parse(F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Lata za 2%"));
@@ -381,16 +381,19 @@ namespace Emerytura
             #region Czy jest dostęp do komunikatów
             try
             {
-                WebClient client = new WebClient();
+                string sprawdz;
                 // The first line of the notice is expected as "Wersja=x.y.z.w"; the text after "="
                 // is compared as a string with the file version of this program.
-                string sprawdz = new StreamReader(client.OpenRead("http://emerytura.example/Komunikat.txt")).ReadToEnd();
+                using (WebClient client = new WebClient())
+                using (StreamReader odpowiedz = new StreamReader(client.OpenRead("http://emerytura.example/Komunikat.txt")))
+                {
+                    sprawdz = odpowiedz.ReadToEnd();
+                }
                 textBox60.AppendText(sprawdz);
                 string Nowa_Wersja;
                 StringReader reader = new StringReader(sprawdz);
-                // ReadLine returns null for an empty notice, so Contains would throw a
-                // NullReferenceException, which the WebException catch below does not handle.
-                Nowa_Wersja = reader.ReadLine();
+                // An empty notice has no first line and names no version, so it counts as this one.
+                Nowa_Wersja = reader.ReadLine() ?? currentversion;
                 if (Nowa_Wersja.Contains("Wersja" ))
                 {
                     Nowa_Wersja = Nowa_Wersja.Substring(Nowa_Wersja.IndexOf("=") + 1);

@@ -374,9 +374,9 @@ namespace Emerytura
             Poczatek = System.DateTime.Now;
 
             textBox500.Text =
-                ObliczRozniceCzasu(Poczatek, Koniec, "cd").ToString() + OdmianaJednostekCzasu(ObliczRozniceCzasu(Poczatek, Koniec, "d"), "dni") +
+                ObliczRozniceCzasu(Poczatek, Koniec, "cd").ToString() + OdmianaJednostekCzasu(ObliczRozniceCzasu(Poczatek, Koniec, "cd"), "dni") +
                 " lub " +
-                ObliczRozniceCzasu(Poczatek, Koniec, "cg").ToString() + OdmianaJednostekCzasu(ObliczRozniceCzasu(Poczatek, Koniec, "d"), "godzin");
+                ObliczRozniceCzasu(Poczatek, Koniec, "cg").ToString() + OdmianaJednostekCzasu(ObliczRozniceCzasu(Poczatek, Koniec, "cg"), "godzin");
 
             //wylicza pozostało do emerytury z tabeli GUS z arkuszu kalkulacyjnego
             int Lat = ObliczRozniceCzasu(Poczatek, Koniec, "lata");
@@ -757,6 +757,18 @@ namespace Emerytura
             // Whole days use integer division, so 30 hours counts as 1 day.
             Dob_Deleg = C_Godzin / 24;
 
+            // The counters start from zero, so a shorter trip keeps none of an earlier one's.
+            if (!gCzyLiczyPWS)
+            {
+                numericUpDown20.Value = 0;
+                numericUpDown21.Value = 0;
+                numericUpDown22.Value = 0;
+
+                label226.Text = "0";
+                label227.Text = "0";
+                label228.Text = "0";
+            }
+
             // Exactly 8 hours or less gives no diet. More than 8 and under 12 hours gives half a
             // diet, and 12 to under 24 hours gives a full diet.
             if (C_Godzin > 8 && C_Godzin < 12)
@@ -926,9 +938,10 @@ namespace Emerytura
                     Ryczalt = 0;
                 }
 
-                // textBox202 and textBox231 must hold numbers in the current culture.
+                // textBox202 must hold a number in the current culture; an empty or non-numeric
+                // lodging amount counts as 0.
                 float Przyjazd = float.Parse(textBox202.Text);
-                float Nocleg = float.Parse(textBox231.Text);
+                float Nocleg = OdczytajLiczbeFloat(textBox231.Text);
 
                 textBox222.AppendText("Koszty przejazdu: " + Przyjazd.ToString() + " zł." + Environment.NewLine);
                 textBox222.AppendText("Ryczałty za dojazdy: " + Ryczalt.ToString() + " zł." + Environment.NewLine);
@@ -939,7 +952,7 @@ namespace Emerytura
                 if (radioButton230.Checked)
                 {
                     textBox221.AppendText(t7 + Environment.NewLine);
-                    textBox222.AppendText("Noclegi wg rachunków: " + float.Parse(textBox231.Text).ToString() + " zł." + Environment.NewLine);
+                    textBox222.AppendText("Noclegi wg rachunków: " + OdczytajLiczbeFloat(textBox231.Text).ToString() + " zł." + Environment.NewLine);
                 }
                 if (radioButton231.Checked)
                 {
@@ -959,7 +972,7 @@ namespace Emerytura
                 textBox222.AppendText("Razem: " + (Przyjazd +
                     Ryczalt +
                     Dieta +
-                    float.Parse(textBox231.Text)).ToString() + " zł.");
+                    OdczytajLiczbeFloat(textBox231.Text)).ToString() + " zł.");
 
                 textBox222.AppendText(Environment.NewLine + Environment.NewLine + "                [podpisz się]");
 

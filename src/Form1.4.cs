@@ -148,9 +148,9 @@ namespace Emerytura
         //------------------------------------Delegacje---------------------------------------
         private void ObliczNaleznoscBilety()
         {
-            // float.Parse throws on empty or non-numeric text, unlike OdczytajLiczbeFloat.
-            float bilety = float.Parse(textBox200.Text);
-            float samochd = float.Parse(textBox201.Text) * (float)numericUpDown200.Value;
+            // Empty or non-numeric text counts as 0, with a beep.
+            float bilety = OdczytajLiczbeFloat(textBox200.Text);
+            float samochd = OdczytajLiczbeFloat(textBox201.Text) * (float)numericUpDown200.Value;
             textBox202.Text = (bilety + samochd).ToString();
         }
         private void ObliczNoclegi()
@@ -177,9 +177,9 @@ namespace Emerytura
                 // Scale factor against the stored base values. Equal base and index give 1, and a
                 // base 10% higher gives 1.1.
                 float c = a * b / (gKwota_Bazowa * gWskaznik_Kwoty_Bazowej);
-                comboBox15_Podstawa_Uposazenia.Items.Clear();
                 if (File.Exists(Sciezka_Zolnierze_Uposazenia))
                 {
+                    comboBox15_Podstawa_Uposazenia.Items.Clear();
                     foreach (string sLine in File.ReadLines(Sciezka_Zolnierze_Uposazenia))
                     {
                         // Each line must hold a number before its last ':'. The number is scaled,
@@ -188,15 +188,13 @@ namespace Emerytura
                         float liczbainterf = c * float.Parse(sLine.Substring(0, sLine.LastIndexOf(":")));
                         comboBox15_Podstawa_Uposazenia.Items.Add(liczbainterf.ToString("0.00") + sLine.Substring(sLine.LastIndexOf(":")) + "*");
                     }
+                    // Needs at least 16 lines. With fewer, setting the index throws.
+                    comboBox15_Podstawa_Uposazenia.SelectedIndex = 15;
                 }
                 else
                 {
                     MessageBox.Show("Brak pliku: Wojsko/uposazenie.txt. Ściągnij program z: www.emerytura.example/Emerytura.zip", "Brak pliku");
                 }
-
-                // Needs at least 16 lines. With fewer, or with the file missing, setting the index
-                // throws.
-                comboBox15_Podstawa_Uposazenia.SelectedIndex = 15;
             }
         }
         //----------------------------------------------Liczenie procentu z etatu cywila-------------------------------
@@ -282,6 +280,7 @@ namespace Emerytura
             KosztyUzyskaniaPrzychodu = KosztyUzyskaniaPrzychodu / 12;
             double ulga_zus = 30000 / 12 * 0.12;
             double SkladkaSpoleczna = 0.0;
+            float procent = 0.0f;
             for (int i = 0; i <= 11; i++)
             {
                 SumaBrutto = SumaBrutto + przychod;
@@ -291,17 +290,16 @@ namespace Emerytura
                 {
                     SumaBrutto = SumaBrutto + przychod;
                 }
-                float procent = 0.0f;
                 // Month runs 1 to 12 and i runs 0 to 11. So this matches the iteration after the
                 // start month's index, and a December start never matches. procent is the part of
-                // the month left: day 10 of a 30-day month gives 20/30. przychod stays raised for
-                // every later month.
+                // the month left: day 10 of a 30-day month gives 20/30. przychod stays raised by
+                // DodatekStaly for every later month; the share procent is taken off the month after.
                 if (dateTimePicker11_Poczatek_Sluzby.Value.Month == i)
                 {
                     procent = (IloscDniWMiesiacu(0, dateTimePicker11_Poczatek_Sluzby.Value.Month) - dateTimePicker11_Poczatek_Sluzby.Value.Day) / (float)IloscDniWMiesiacu(0, dateTimePicker11_Poczatek_Sluzby.Value.Month);
                     przychod = przychod + (DodatekStaly * (1 + procent));
                 }
-                if (dateTimePicker11_Poczatek_Sluzby.Value.Month == (i + 1))
+                if (dateTimePicker11_Poczatek_Sluzby.Value.Month == (i - 1))
                 {
                     przychod = przychod - (DodatekStaly * procent);
                 }
@@ -486,7 +484,7 @@ namespace Emerytura
             int dni = cs.Days;
 
             //miesiące łącznie z latami
-            int c_miesiace = lata * 12 + miesiace;
+            int c_miesiace = wlata * 12 + miesiace;
             //zwracanie ostateczne
             if (parametr == "cs")
             {
@@ -530,7 +528,7 @@ namespace Emerytura
             }
             if (parametr == "lata")
             {
-                return lata;
+                return wlata;
             }
             return 0;
         }

@@ -15,8 +15,8 @@ namespace Emerytura {
         }
 
         private void txB_Emerytura_TextChanged(object sender, EventArgs e) {
-            float pobierany = float.Parse(txB_Emerytura.Text);
-            float wynagrodzenie = float.Parse(comboBox20_Wynagrodzenie_Brutto.Text);
+            float pobierany = OdczytajLiczbeFloat(txB_Emerytura.Text);
+            float wynagrodzenie = OdczytajLiczbeFloat(comboBox20_Wynagrodzenie_Brutto.Text);
             float wynik;
             if (wynagrodzenie > 0.7f * gPrzecietneWynagrodzenie) {
                 float zawieszona = wynagrodzenie - 0.7f * gPrzecietneWynagrodzenie;

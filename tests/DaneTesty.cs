@@ -113,6 +113,7 @@ namespace Emerytura.Tests
             string bezKomunikatu = OknoZKomunikatem(null, "Ściągnij");
             Assert.StartsWith("Dzisiaj jest ", bezKomunikatu);
             Assert.EndsWith("Brak dostępu do komunikatów", bezKomunikatu);
+            Assert.EndsWith("według GUS" + Environment.NewLine, OknoZKomunikatem("", "Ściągnij"));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -64,6 +65,16 @@ namespace Emerytura.Tests
                 Assert.Equal("5830,00:grupa uposażenia 1*", lista.Items[0]);
                 okno.Kontrolka<ComboBox>("comboBox_Podwyzki_Wsk_Kwoty_Bazowej").Text = "0,5";
                 Assert.Equal("5472,50:grupa uposażenia 16*", lista.Text);
+
+                // Without the pay file the list stays as it was.
+                File.Move(Form1.Sciezka_Zolnierze_Uposazenia, "uposazenie.bak");
+                try
+                {
+                    Assert.Equal(new[] { "Brak pliku" }, Okno.OdpowiadajNaOkna(() => okno.Kontrolka<ComboBox>("comboBox_Podwyzki_Wsk_Kwoty_Bazowej").Text = "1"));
+                }
+                finally { File.Move("uposazenie.bak", Form1.Sciezka_Zolnierze_Uposazenia); }
+                Assert.Equal(30, lista.Items.Count);
+                Assert.Equal("5472,50:grupa uposażenia 16*", lista.Text);
             }
         }
 
@@ -83,6 +94,8 @@ namespace Emerytura.Tests
                 double emerytura = (double)okno.Liczba("txB_Emerytura");
                 okno.Kontrolka<ComboBox>("comboBox20_Wynagrodzenie_Brutto").Text = "12000";
                 Okno.Blisko(0.75 * emerytura, okno.Tekst("textBox3"), 0.05);
+                okno.Kontrolka<ComboBox>("comboBox20_Wynagrodzenie_Brutto").Text = "";
+                Okno.Blisko(emerytura, okno.Tekst("textBox3"), 0.05);
             }
         }
 

@@ -21,9 +21,6 @@ namespace Emerytura.Tests
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             if (bezDanychUzytkownika) File.Delete(Form1.Sciezka_Dane_Uzytkownika);
-            // Each window leaves its notice response open; many windows in one process need more
-            // than the two connections a host gets by default.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
             Form1 okno = new Form1();
             okno.Show();
             return okno;

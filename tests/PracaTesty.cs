@@ -83,6 +83,11 @@ namespace Emerytura.Tests
                 Okno.Blisko(13 * (double)okno.Liczba("textBox15_Uposazenie_Brutto"), okno.Tekst("textBox15_Brutto_Rok"), 0.3);
                 Assert.Equal(12, okno.Kontrolka<ComboBox>("comboBox153").Items.Count);
                 Assert.StartsWith("9 -> ", okno.Tekst("comboBox153"));
+                // Service began on 21 August: September adds the rest of August's share, October on has none.
+                ComboBox netto = okno.Kontrolka<ComboBox>("comboBox153");
+                Func<int, double> miesiac = i => double.Parse(netto.Items[i].ToString().Substring(netto.Items[i].ToString().IndexOf("> ") + 2));
+                Assert.True(miesiac(8) > miesiac(9));
+                Assert.Equal(miesiac(9), miesiac(10));
                 Okno.Blisko(double.Parse(okno.Tekst("comboBox153").Substring(5)), okno.Tekst("textBox16_Pensja_Netto"));
             }
         }

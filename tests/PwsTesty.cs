@@ -39,6 +39,12 @@ namespace Emerytura.Tests
                 Assert.Contains("Nie przedstawiam rachunku za nocleg", okno.Tekst("textBox221"));
                 Assert.Contains("Razem: 250,5 zł.", okno.Tekst("textBox222"));
 
+                okno.Kontrolka<TextBox>("textBox200").Text = "";
+                Assert.Equal("20", okno.Tekst("textBox202"));
+                okno.Kontrolka<RadioButton>("radioButton230").Checked = true;
+                okno.Kontrolka<TextBox>("textBox230").Text = "";
+                Assert.Contains("Razem: 83 zł.", okno.Tekst("textBox222"));
+
                 okno.Kontrolka<RadioButton>("radioButton213").Checked = true;
                 Assert.Contains("Miałem zapewnione bezpłatne", okno.Tekst("textBox221"));
                 Assert.Equal("0", okno.Tekst("textBox220"));
@@ -49,6 +55,8 @@ namespace Emerytura.Tests
         [InlineData(33, 1, 2, 1)]
         [InlineData(37, 2, 2, 2)]
         [InlineData(14, 1, 1, 1)]
+        [InlineData(10, 0, 1, 0)]
+        [InlineData(6, 0, 0, 0)]
         public void Diety_wedlug_dlugosci_podrozy(int godzin, int sniadania, int obiady, int kolacje)
         {
             using (Form okno = Podroz(godzin))
