@@ -757,8 +757,9 @@ namespace Emerytura
             // Whole days use integer division, so 30 hours counts as 1 day.
             Dob_Deleg = C_Godzin / 24;
 
-            // The counters start from zero, so a shorter trip keeps none of an earlier one's.
-            if (!gCzyLiczyPWS)
+            // Under 12 hours the branches below set at most one counter, so the counters start from
+            // zero and keep none of an earlier, longer trip's.
+            if (C_Godzin < 12 && !gCzyLiczyPWS)
             {
                 numericUpDown20.Value = 0;
                 numericUpDown21.Value = 0;
@@ -952,7 +953,7 @@ namespace Emerytura
                 if (radioButton230.Checked)
                 {
                     textBox221.AppendText(t7 + Environment.NewLine);
-                    textBox222.AppendText("Noclegi wg rachunków: " + OdczytajLiczbeFloat(textBox231.Text).ToString() + " zł." + Environment.NewLine);
+                    textBox222.AppendText("Noclegi wg rachunków: " + Nocleg.ToString() + " zł." + Environment.NewLine);
                 }
                 if (radioButton231.Checked)
                 {
@@ -972,7 +973,7 @@ namespace Emerytura
                 textBox222.AppendText("Razem: " + (Przyjazd +
                     Ryczalt +
                     Dieta +
-                    OdczytajLiczbeFloat(textBox231.Text)).ToString() + " zł.");
+                    Nocleg).ToString() + " zł.");
 
                 textBox222.AppendText(Environment.NewLine + Environment.NewLine + "                [podpisz się]");
 

@@ -452,11 +452,6 @@ namespace Emerytura
             int g = cs.Hours;
             int CalkowiteDni = (int)cs.TotalDays;
 
-            //liczenie lat z różnicy czasu
-            DateTime y1 = new DateTime(1, 1, 1);
-            DateTime y2 = y1 + cs;
-            int lata = y2.Year - 1;
-
             // Counts whole calendar years. The count drops by one when the anniversary falls after
             // x2. Months are then taken from that anniversary.
             int wlata = x2.Year - x1.Year;
