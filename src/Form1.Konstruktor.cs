@@ -1,13 +1,8 @@
-using EPPlus = OfficeOpenXml;
 using System;
-using System.Data.OleDb;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.IO.Ports;
-using System.Linq;
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Windows.Forms;
 

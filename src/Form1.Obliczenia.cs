@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using Emerytura;
 using System.IO;
-
-using OfficeOpenXml;
 
 namespace Emerytura
 {

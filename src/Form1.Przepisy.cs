@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using System.Net.Mail;
-using System.IO.Compression;
-
-using OfficeOpenXml;
-
 
 namespace Emerytura
 {

@@ -1,4 +1,3 @@
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Runtime.InteropServices;
