@@ -50,8 +50,8 @@ namespace Emerytura
 
             //Ile powinno byc wysługi
             float Ile_Powinno_Bylo = ObliczDodatekWysluge(Podstawa, Ile_Mialo_By_Policjant, gDlaKogo);
-            // This is the seniority bonus for one year less. At line 122 the difference between
-            // the two bonuses is taken off the gross, so the yearly tax uses last year's bonus
+            // This is the seniority bonus for one year less. Below, the difference between the
+            // two bonuses is taken off the gross, so the yearly tax uses last year's bonus
             // when the start month is earlier than the leaving month.
             float Jakby_Byl_O_Rok_Dluzej = ObliczDodatekWysluge(Podstawa, Ile_Mialo_By_Policjant - 1, gDlaKogo);
 
@@ -93,7 +93,7 @@ namespace Emerytura
             UposBrutto += gSwiadczenieMotywacyjne;
 
             // The long-service amount is added after the incentive. It is not part of
-            // Ile_Powinno_Bylo, so the tax adjustment at line 122 leaves it untouched.
+            // Ile_Powinno_Bylo, so the tax adjustment below leaves it untouched.
             UposBrutto += Ile_Bylo_Za_DLS;
 
             //SF SPECJALISTA:
@@ -156,7 +156,7 @@ namespace Emerytura
             comboBox153.SelectedIndex = dateTimePicker13_Dzien_Odejscia.Value.Month - 1;
 
             // In OT mode the gross is set to zero, so every contribution below prints 0.00. The
-            // gross box itself is overwritten with the day-rate figure at line 189.
+            // gross box itself is overwritten with the day-rate figure further down.
             if (checkBox15_OT.Checked)
             {
                 UposBrutto = 0;
@@ -193,8 +193,8 @@ namespace Emerytura
             textBox35.Text = (UposBrutto * gFunduszGwarantowanychSwiadczenPracowniczychPracodawcy / 100f).ToString("0.00");
             textBox36.Text = (UposBrutto * gFunduszEmeryturPomostowychPracodawcy / 100f).ToString("0.00");
 
-            // The employer total is the sum of the six employer rates applied to the gross. Line
-            // 176 adds the gross itself to give the full cost of employment.
+            // The employer total is the sum of the six employer rates applied to the gross.
+            // textBox38 adds the gross itself to give the full cost of employment.
             float TempPrzedRazem =
             UposBrutto *
             (gSkladkaEmerytalnaPracodawcy + gSkladkaRentowaPracodawcy + gSkladkaWypadkowaPracodawcy + gFunduszPracyPracodawcy + gFunduszGwarantowanychSwiadczenPracowniczychPracodawcy + gFunduszEmeryturPomostowychPracodawcy) / 100f;
@@ -296,7 +296,7 @@ namespace Emerytura
                 textBox12_Do_15_Lat.BackColor = SystemColors.InactiveCaption;
             }
 
-            // Poczatek was set to the current time at line 232, so it is reset to the service
+            // Poczatek was set to the current time above, so it is reset to the service
             // start before the full-term date is built from it.
             Poczatek = dateTimePicker11_Poczatek_Sluzby.Value;
 
@@ -647,7 +647,7 @@ namespace Emerytura
 
                 // 45% is granted after 14 years, plus 3 points for each year beyond 14, capped at
                 // 100. Below 15 years the value goes negative (for example, 10 years gives −12),
-                // and line 581 turns that result into 0. For example, 20 years gives 63%.
+                // and the check below turns that result into 0. For example, 20 years gives 63%.
                 if (Lata > 14)
                 {
                     dodatkowyProcent = 45;
@@ -689,7 +689,8 @@ namespace Emerytura
                 }
                 textBox19_Za_Urlop.Text = PozostalyUrlopSuma.ToString("0.00");
 
-                // This is twelve months of gross pay taken at 71%. Line 607 shows one month of it.
+                // This is twelve months of gross pay taken at 71%. textBox19_PensjaPrzezRok shows one
+                // month of it.
                 double EkwiwalentGracjaPracy = 12 * UposBrutto * 0.71;
 
                 textBox19_12_Pensji.Text = EkwiwalentGracjaPracy.ToString("0.00");
