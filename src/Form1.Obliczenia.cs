@@ -46,16 +46,16 @@ namespace Emerytura
             DateTime Koniec = dateTimePicker13_Dzien_Odejscia.Value;
 
             //Ile lat
-            int Ile_Mialo_By_Policjant = ObliczRozniceCzasu(Poczatek, Koniec, "lata");
+            int Lata_Sluzby = ObliczRozniceCzasu(Poczatek, Koniec, "lata");
 
             //Ile powinno byc wysługi
-            float Ile_Powinno_Bylo = ObliczDodatekWysluge(Podstawa, Ile_Mialo_By_Policjant, gDlaKogo);
+            float Ile_Powinno_Bylo = ObliczDodatekWysluge(Podstawa, Lata_Sluzby, gDlaKogo);
             // This is the seniority bonus for one year less. Below, the difference between the
             // two bonuses is taken off the gross, so the yearly tax uses last year's bonus
             // when the start month is earlier than the leaving month.
-            float Jakby_Byl_O_Rok_Dluzej = ObliczDodatekWysluge(Podstawa, Ile_Mialo_By_Policjant - 1, gDlaKogo);
+            float Jakby_Byl_O_Rok_Krocej = ObliczDodatekWysluge(Podstawa, Lata_Sluzby - 1, gDlaKogo);
 
-            float Ile_Bylo_Za_DLS = ObliczDodatekZaDlugoletniaSluzbe(Podstawa, Ile_Mialo_By_Policjant, gDlaKogo);
+            float Ile_Bylo_Za_DLS = ObliczDodatekZaDlugoletniaSluzbe(Podstawa, Lata_Sluzby, gDlaKogo);
 
             //Dodatek za wysługę lat
             textBox15_Dodatek_Wysluga.Text = Ile_Powinno_Bylo.ToString();
@@ -68,17 +68,17 @@ namespace Emerytura
             // unchecked the value is 0.
             if (chB_Swiadczenie_Motywacyjne.Checked)
             {
-                if (Ile_Mialo_By_Policjant < 25)
+                if (Lata_Sluzby < 25)
                 {
                     gSwiadczenieMotywacyjne = 0;
                 }
 
-                if (Ile_Mialo_By_Policjant > 24)
+                if (Lata_Sluzby > 24)
                 {
                     gSwiadczenieMotywacyjne = 1500;
                 }
 
-                if (Ile_Mialo_By_Policjant > 28)
+                if (Lata_Sluzby > 28)
                 {
                     gSwiadczenieMotywacyjne = 2500;
                 }
@@ -137,7 +137,7 @@ namespace Emerytura
             float PodatekPracownika = 0;
             if (dateTimePicker11_Poczatek_Sluzby.Value.Month < dateTimePicker13_Dzien_Odejscia.Value.Month) 
             {
-                PodatekPracownika = (float)ObliczPITRok(UposBrutto - (Ile_Powinno_Bylo - Jakby_Byl_O_Rok_Dluzej), gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
+                PodatekPracownika = (float)ObliczPITRok(UposBrutto - (Ile_Powinno_Bylo - Jakby_Byl_O_Rok_Krocej), gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
             }
             else 
             {
@@ -170,21 +170,21 @@ namespace Emerytura
             // The health contribution is charged on the gross minus the three social
             // contributions. For example, with a gross of 1000 and rates of 9.76, 1.5 and 2.45,
             // the base is 1000 − 137.10 = 862.90.
-            double Temp_Przed_Zdrowotna = UposBrutto * (
+            double Skladki_Spoleczne = UposBrutto * (
                 gSkladkaEmerytalnaPracownika +
                 gSkladkaRentowaPracownika +
                 gSkladkaChorobowaPracownika) / 100f;
 
-            textBox24.Text = ((UposBrutto - Temp_Przed_Zdrowotna) * gSkladkaZdrowotnaPracownika / 100d).ToString("0.00");
+            textBox24.Text = ((UposBrutto - Skladki_Spoleczne) * gSkladkaZdrowotnaPracownika / 100d).ToString("0.00");
 
             // The total is the sum of the four contributions above, the health one on its reduced
             // base.
-            float Temp_Po_Zdrowotnej = (float)(Temp_Przed_Zdrowotna +
-                (UposBrutto - Temp_Przed_Zdrowotna) * gSkladkaZdrowotnaPracownika / 100d);
+            float Skladki_Razem = (float)(Skladki_Spoleczne +
+                (UposBrutto - Skladki_Spoleczne) * gSkladkaZdrowotnaPracownika / 100d);
 
-            textBox25.Text = Temp_Po_Zdrowotnej.ToString("0.00");
+            textBox25.Text = Skladki_Razem.ToString("0.00");
             // textBox26 must hold a number in the current culture, or the parse throws.
-            textBox27.Text = (Temp_Po_Zdrowotnej + float.Parse(textBox26.Text)).ToString("0.00");
+            textBox27.Text = (Skladki_Razem + float.Parse(textBox26.Text)).ToString("0.00");
 
             textBox31.Text = (UposBrutto * gSkladkaEmerytalnaPracodawcy / 100f).ToString("0.00");
             textBox32.Text = (UposBrutto * gSkladkaRentowaPracodawcy / 100f).ToString("0.00");
@@ -195,13 +195,13 @@ namespace Emerytura
 
             // The employer total is the sum of the six employer rates applied to the gross.
             // textBox38 adds the gross itself to give the full cost of employment.
-            float TempPrzedRazem =
+            float SkladkiPracodawcy =
             UposBrutto *
             (gSkladkaEmerytalnaPracodawcy + gSkladkaRentowaPracodawcy + gSkladkaWypadkowaPracodawcy + gFunduszPracyPracodawcy + gFunduszGwarantowanychSwiadczenPracowniczychPracodawcy + gFunduszEmeryturPomostowychPracodawcy) / 100f;
 
-            textBox37.Text = TempPrzedRazem.ToString("0.00");
+            textBox37.Text = SkladkiPracodawcy.ToString("0.00");
 
-            textBox38.Text = (TempPrzedRazem + UposBrutto).ToString("0.00");
+            textBox38.Text = (SkladkiPracodawcy + UposBrutto).ToString("0.00");
 
             textBox16_Pensja_Netto.Text = PodatekPracownika.ToString("0.00");
 
@@ -211,9 +211,9 @@ namespace Emerytura
                 // days. The readiness allowance is added only for more than one day. For example,
                 // a rate of 200 for 3 days gives 600 plus gDodatekGotowosc.
                 float PenBrutto = float.Parse(comboBox15_Podstawa_Uposazenia.Text.Substring(0, comboBox15_Podstawa_Uposazenia.Text.LastIndexOf(":")));
-                int dettni = (int)numericUpDown15_Dni.Value;
-                PenBrutto = dettni * PenBrutto;
-                if (dettni > 1)
+                int IloscDni = (int)numericUpDown15_Dni.Value;
+                PenBrutto = IloscDni * PenBrutto;
+                if (IloscDni > 1)
                 {
                     PenBrutto += gDodatekGotowosc;
                 }
@@ -390,12 +390,12 @@ namespace Emerytura
                 try
                 {
                     float Srednia = float.Parse(F.CzytajExcel(Sciezka_Excel, "Lata życia", Rzad, Kolumna));
-                    float WyprowadzonaLiczba = float.Parse(F.CzytajExcel(Sciezka_Excel, "Lata życia", Rzad, 15));
+                    float RoznicaPlci = float.Parse(F.CzytajExcel(Sciezka_Excel, "Lata życia", Rzad, 15));
 
                     // Both figures are in months. The women's figure is the mean plus half the
                     // spread, and the men's figure is the mean minus half the spread.
-                    float Maks = Srednia + WyprowadzonaLiczba / 2;
-                    float Min = Srednia - WyprowadzonaLiczba / 2;
+                    float Maks = Srednia + RoznicaPlci / 2;
+                    float Min = Srednia - RoznicaPlci / 2;
 
                     int PelneLataSredn = (int)(Srednia / 12);
                     // Days are 365.25 per full year plus 30 per remaining month. For example, 200
@@ -447,23 +447,23 @@ namespace Emerytura
             bool dlaWyjezdzajacego = false;
 
             //fałsz, bo nie idzie na świadczenie 
-            double PodatekGrat = ObliczPodatek(UposBrutto, gKosztyUzyskaniaPrzychodu, gSkladkaZdrowotnaPracownika, gPIT0, dlaWyjezdzajacego);
-            textBox41.Text = PodatekGrat.ToString();
+            double PensjaNetto = ObliczPodatek(UposBrutto, gKosztyUzyskaniaPrzychodu, gSkladkaZdrowotnaPracownika, gPIT0, dlaWyjezdzajacego);
+            textBox41.Text = PensjaNetto.ToString();
 
             //Gratyfikacja żołnierska:
-            int Liczba_Dzieci = 1;
+            int Liczba_Osob = 1;
 
             if (checkBox50_Malzonek.Checked)
             {
-                Liczba_Dzieci++;
+                Liczba_Osob++;
             }
 
-            Liczba_Dzieci = Liczba_Dzieci + (int)numericUpDown50_ILosc_Dzieci.Value;
+            Liczba_Osob = Liczba_Osob + (int)numericUpDown50_ILosc_Dzieci.Value;
 
             // Each person counts for 35% of NajnizszeUposazenie, and the result is taken at 83%.
             // For example, a soldier with a spouse and 2 children gives 4 × 0.35 ×
             // NajnizszeUposazenie × 0.83.
-            float Gratyfikacja = Liczba_Dzieci * 0.35f * NajnizszeUposazenie * 0.83f; //mnożę przez 0.83 ponieważ jest procent podatków.
+            float Gratyfikacja = Liczba_Osob * 0.35f * NajnizszeUposazenie * 0.83f; //mnożę przez 0.83 ponieważ jest procent podatków.
 
             if (!chB_Gratyfikacja.Checked)
             {
@@ -479,7 +479,7 @@ namespace Emerytura
 
             int Slu = ObliczRozniceCzasu(Pocz, Kon, "lata");
 
-            double PensjaZoldowki = PodatekGrat;
+            double PensjaZoldowki = PensjaNetto;
 
             // Each jubilee window covers two whole years of service. 19–20 years gives 0.75, 24–25
             // gives 1, 29–30 gives 1.5, 34–35 gives 2, and 39–40 gives 3 times the base. Any other
@@ -634,15 +634,14 @@ namespace Emerytura
                 //Norma mieszkaniowa : 16 metrów².
 
                 double inflacja = 1.66f;
-                double Liczba_Norm;
                 double OdpMieszkaniowa;
-                double ProcPodArk = 12;
+                double MetrowNaNorme = 12;
                 int dodatkowyProcent = 0;
 
                 // A single housing norm uses 16 m². Any other count uses 12 m².
                 if (textBox50_Ilosc_Norm.Text == "1")
                 {
-                    ProcPodArk = 16;
+                    MetrowNaNorme = 16;
                 }
 
                 // 45% is granted after 14 years, plus 3 points for each year beyond 14, capped at
@@ -661,21 +660,21 @@ namespace Emerytura
                 // textBox50_Ilosc_Norm must hold an integer, which ObliczNormyMieszkaniowe writes
                 // before calling this method. comboBox512 must contain a colon, with the rate per
                 // m² before it.
-                Liczba_Norm = inflacja * ProcPodArk * int.Parse(textBox50_Ilosc_Norm.Text) *
+                OdpMieszkaniowa = inflacja * MetrowNaNorme * int.Parse(textBox50_Ilosc_Norm.Text) *
                     dodatkowyProcent / 100 *
                     float.Parse(comboBox512.Text.Substring(0, comboBox512.Text.LastIndexOf(":")));
 
-                if (Liczba_Norm < 0)
+                if (OdpMieszkaniowa < 0)
                 {
-                    Liczba_Norm = 0;
+                    OdpMieszkaniowa = 0;
                 }
 
                 if (!chB_Odprawa_Mieszkaniowa.Checked)
                 {
-                    Liczba_Norm = 0;
+                    OdpMieszkaniowa = 0;
                 }
 
-                textBox19_Odprawa_Mieszkaniowa.Text = Liczba_Norm.ToString("0.00");
+                textBox19_Odprawa_Mieszkaniowa.Text = OdpMieszkaniowa.ToString("0.00");
 
                 // Leave pay is the number of leave days times one twenty-second of the gross,
                 // taken at 83%. For example, 10 days on 4400 gives 2000, then 1660.
@@ -691,11 +690,11 @@ namespace Emerytura
 
                 // This is twelve months of gross pay taken at 71%. textBox19_PensjaPrzezRok shows one
                 // month of it.
-                double EkwiwalentGracjaPracy = 12 * UposBrutto * 0.71;
+                double Ekwiwalent12Pensji = 12 * UposBrutto * 0.71;
 
-                textBox19_12_Pensji.Text = EkwiwalentGracjaPracy.ToString("0.00");
+                textBox19_12_Pensji.Text = Ekwiwalent12Pensji.ToString("0.00");
 
-                textBox19_PensjaPrzezRok.Text = (EkwiwalentGracjaPracy / 12).ToString("0.00");
+                textBox19_PensjaPrzezRok.Text = (Ekwiwalent12Pensji / 12).ToString("0.00");
 
                 textBox19_Razem.Text =
                     (OdczytajLiczbeDouble(textBox19_Odprawa_Zwolnienie.Text) +
@@ -729,15 +728,15 @@ namespace Emerytura
             {
                 return;
             }
-            string t1 = "";
-            string t2 = "";
-            string t3 = "";
-            string t4 = "";
-            string t5 = "";
-            string t6 = "";
-            string t7 = "";
-            string t8 = "";
-            string t9 = "";
+            string t1a = "";
+            string t2a = "";
+            string t2b = "";
+            string t3a = "";
+            string t3b = "";
+            string t3c = "";
+            string t4a = "";
+            string t4b = "";
+            string t4c = "";
 
             //dieta:
             float Dieta = 0;
@@ -841,47 +840,47 @@ namespace Emerytura
             {
                 if (line.Contains("1a="))
                 {
-                    t1 = line.Substring(3);
+                    t1a = line.Substring(3);
                 }
                 if (line.Contains("1a="))
                 {
-                    t1 = line.Substring(3);
+                    t1a = line.Substring(3);
                 }
                 if (line.Contains("1a="))
                 {
-                    t1 = line.Substring(3);
+                    t1a = line.Substring(3);
                 }
                 if (line.Contains("2a="))
                 {
-                    t5 = line.Substring(3);
+                    t2a = line.Substring(3);
                 }
                 if (line.Contains("2b="))
                 {
-                    t6 = line.Substring(3);
+                    t2b = line.Substring(3);
                 }
                 if (line.Contains("3a="))
                 {
-                    t2 = line.Substring(3);
+                    t3a = line.Substring(3);
                 }
                 if (line.Contains("3b="))
                 {
-                    t3 = line.Substring(3);
+                    t3b = line.Substring(3);
                 }
                 if (line.Contains("3c="))
                 {
-                    t4 = line.Substring(3);
+                    t3c = line.Substring(3);
                 }
                 if (line.Contains("4a="))
                 {
-                    t7 = line.Substring(3);
+                    t4a = line.Substring(3);
                 }
                 if (line.Contains("4b="))
                 {
-                    t8 = line.Substring(3);
+                    t4b = line.Substring(3);
                 }
                 if (line.Contains("4c="))
                 {
-                    t9 = line.Substring(3);
+                    t4c = line.Substring(3);
                 }
             }
             //To koniec tego pętelnego odczytu informacji
@@ -894,7 +893,7 @@ namespace Emerytura
             if (dateTimePicker20_Poczatek_Podrozy.Value < dateTimePicker20_Koniec_Podrozy.Value)
             {
                 //Tekst z "wzoru" 
-                textBox221.AppendText(t1 +
+                textBox221.AppendText(t1a +
                     SkrotRoznicyCzasu(
                     dateTimePicker20_Poczatek_Podrozy.Value,
                     dateTimePicker20_Koniec_Podrozy.Value) +
@@ -903,7 +902,7 @@ namespace Emerytura
 
                 if (radioButton213.Checked)
                 {
-                    textBox221.AppendText(t6 + Environment.NewLine);
+                    textBox221.AppendText(t2b + Environment.NewLine);
                     // This choice zeroes the diet and the travel lump sum. The transport choices
                     // below can set Ryczalt again.
                     Dieta = 0;
@@ -911,12 +910,12 @@ namespace Emerytura
                 }
                 else
                 {
-                    textBox221.AppendText(t5 + Environment.NewLine);
+                    textBox221.AppendText(t2a + Environment.NewLine);
                 }
 
                 if (radioButton210.Checked)
                 {
-                    textBox221.AppendText(t2 + Environment.NewLine);
+                    textBox221.AppendText(t3a + Environment.NewLine);
 
                     // The lump sum is 20% of one diet for each day counted in numericUpDown23.
                     Ryczalt = (int)numericUpDown23.Value * 0.2f * gJednaDieta;
@@ -924,14 +923,14 @@ namespace Emerytura
 
                 if (radioButton211.Checked)
                 {
-                    textBox221.AppendText(t3 + Environment.NewLine);
+                    textBox221.AppendText(t3b + Environment.NewLine);
 
                     Ryczalt = 0.4f * gJednaDieta;
                 }
 
                 if (radioButton212.Checked)
                 {
-                    textBox221.AppendText(t4 + Environment.NewLine);
+                    textBox221.AppendText(t3c + Environment.NewLine);
 
                     Ryczalt = 0;
                 }
@@ -949,17 +948,17 @@ namespace Emerytura
                 //noclegi wg rachunków
                 if (radioButton230.Checked)
                 {
-                    textBox221.AppendText(t7 + Environment.NewLine);
+                    textBox221.AppendText(t4a + Environment.NewLine);
                     textBox222.AppendText("Noclegi wg rachunków: " + Nocleg.ToString() + " zł." + Environment.NewLine);
                 }
                 if (radioButton231.Checked)
                 {
-                    textBox221.AppendText(t8 + Environment.NewLine);
+                    textBox221.AppendText(t4b + Environment.NewLine);
                 }
                 //noclegi - ryczałt
                 if (radioButton232.Checked)
                 {
-                    textBox221.AppendText(t9 + Environment.NewLine);
+                    textBox221.AppendText(t4c + Environment.NewLine);
                     textBox222.AppendText("Noclegi - ryczałt: " + textBox231.Text + " zł" + Environment.NewLine);
                 }
 
@@ -996,19 +995,19 @@ namespace Emerytura
         /// </summary>
         private void ObliczNormyMieszkaniowe()
         {
-             int Norma_Przez_Żołnierzy = 0;
-             int Liczba_Dzieci = 0;
+             int Liczba_Norm = 0;
+             int Liczba_Osob = 0;
                      if (radioButton14_Zolnierz.Checked)
              {
-                                                 Norma_Przez_Żołnierzy = 1;
+                                                 Liczba_Norm = 1;
 
                  if (comboBox15_Podstawa_Uposazenia.SelectedIndex > 16)
                  {
-                     Norma_Przez_Żołnierzy++;
+                     Liczba_Norm++;
                  }
                                  if (comboBox15_Podstawa_Uposazenia.SelectedIndex > 28)
                  {
-                     Norma_Przez_Żołnierzy++;
+                     Liczba_Norm++;
                  }
                  
                                                  
@@ -1016,21 +1015,21 @@ namespace Emerytura
                  {
                                          if (numericUpDown50_ILosc_Dzieci.Value > 0)
                      {
-                                                 Liczba_Dzieci = (int)numericUpDown50_ILosc_Dzieci.Value + 1;
+                                                 Liczba_Osob = (int)numericUpDown50_ILosc_Dzieci.Value + 1;
                      }
                      else
                      {
-                         Liczba_Dzieci = (int)numericUpDown50_ILosc_Dzieci.Value + 2;
+                         Liczba_Osob = (int)numericUpDown50_ILosc_Dzieci.Value + 2;
                      }
 
-                                                 Norma_Przez_Żołnierzy += Liczba_Dzieci;
+                                                 Liczba_Norm += Liczba_Osob;
                  }
                  else
                  {
-                     Norma_Przez_Żołnierzy += (int)numericUpDown50_ILosc_Dzieci.Value;
+                     Liczba_Norm += (int)numericUpDown50_ILosc_Dzieci.Value;
                  }
 
-                 textBox50_Ilosc_Norm.Text = Norma_Przez_Żołnierzy.ToString();
+                 textBox50_Ilosc_Norm.Text = Liczba_Norm.ToString();
              }
              else
              {
