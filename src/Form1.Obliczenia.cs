@@ -134,14 +134,14 @@ namespace Emerytura
             }
 
             //Wyliczenie podatku
-            float PodatekPracownika = 0;
+            float PensjaNetto = 0;
             if (dateTimePicker11_Poczatek_Sluzby.Value.Month < dateTimePicker13_Dzien_Odejscia.Value.Month) 
             {
-                PodatekPracownika = (float)ObliczPITRok(UposBrutto - (Ile_Powinno_Bylo - Jakby_Byl_O_Rok_Krocej), gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
+                PensjaNetto = (float)ObliczPITRok(UposBrutto - (Ile_Powinno_Bylo - Jakby_Byl_O_Rok_Krocej), gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
             }
             else 
             {
-                PodatekPracownika = (float)ObliczPITRok(UposBrutto, gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
+                PensjaNetto = (float)ObliczPITRok(UposBrutto, gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
             }
 
             comboBox153.Items.Clear();
@@ -203,7 +203,7 @@ namespace Emerytura
 
             textBox38.Text = (SkladkiPracodawcy + UposBrutto).ToString("0.00");
 
-            textBox16_Pensja_Netto.Text = PodatekPracownika.ToString("0.00");
+            textBox16_Pensja_Netto.Text = PensjaNetto.ToString("0.00");
 
             if (checkBox15_OT.Checked)
             {

@@ -145,8 +145,8 @@ namespace Emerytura
         {
             // Empty or non-numeric text counts as 0, with a beep.
             float bilety = OdczytajLiczbeFloat(textBox200.Text);
-            float samochd = OdczytajLiczbeFloat(textBox201.Text) * (float)numericUpDown200.Value;
-            textBox202.Text = (bilety + samochd).ToString();
+            float samochod = OdczytajLiczbeFloat(textBox201.Text) * (float)numericUpDown200.Value;
+            textBox202.Text = (bilety + samochod).ToString();
         }
         private void ObliczNoclegi()
         {
@@ -180,8 +180,8 @@ namespace Emerytura
                         // Each line must hold a number before its last ':'. The number is scaled,
                         // the suffix is kept, and '*' marks the entry as recalculated. A line
                         // without ':' makes Substring throw.
-                        float liczbainterf = c * float.Parse(sLine.Substring(0, sLine.LastIndexOf(":")));
-                        comboBox15_Podstawa_Uposazenia.Items.Add(liczbainterf.ToString("0.00") + sLine.Substring(sLine.LastIndexOf(":")) + "*");
+                        float przeliczonaPensja = c * float.Parse(sLine.Substring(0, sLine.LastIndexOf(":")));
+                        comboBox15_Podstawa_Uposazenia.Items.Add(przeliczonaPensja.ToString("0.00") + sLine.Substring(sLine.LastIndexOf(":")) + "*");
                     }
                     // Needs at least 16 lines. With fewer, setting the index throws.
                     comboBox15_Podstawa_Uposazenia.SelectedIndex = 15;
@@ -714,51 +714,51 @@ namespace Emerytura
         //------------------------Przliczanie emerytury----------------------
         private void ObliczEmeryture()
         {
-            DateTime gZmiana_Procentow_Emerytury = new DateTime(2013, 01, 01);
+            DateTime Zmiana_Procentow_Emerytury = new DateTime(2013, 01, 01);
             DateTime data1 = dateTimePicker13_Dzien_Odejscia.Value;
             DateTime data2 = dateTimePicker11_Poczatek_Sluzby.Value;
             int Razem_Lata;
             Razem_Lata = ObliczRozniceCzasu(data2, data1, "lata");
             float dodatkowe = 0;
-            float DodatekSocjalny = 0;
+            float ProcentEmerytury = 0;
             dodatkowe = dodatkowe + (float)numericUpDown150.Value * 2f;
             dodatkowe = dodatkowe + (float)numericUpDown151.Value * 1f;
             dodatkowe = dodatkowe + (float)numericUpDown152.Value * 0.5f;
             dodatkowe = dodatkowe + (float)numericUpDown153.Value;
             dodatkowe = dodatkowe + ((float)nUD_15a.Value * 1.3f + (float)nUD_15a_m.Value * 1.3f / 12f);
-            int lataZUniwersytetu = ObliczRozniceCzasu(data2, data1, "cmiesiace");
+            int miesiaceSluzby = ObliczRozniceCzasu(data2, data1, "cmiesiace");
             // Service that started before the cut-off date needs 180 months and starts at 40%,
             // plus 2.6% per further year counted by month. Example: 240 months gives 40 + 60 * 2.6
             // / 12 = 53%. A later start needs 300 months and starts at 60% plus 3% a year. Below
             // the threshold the rate stays 0 and extra periods are not added.
-            if (data2 < gZmiana_Procentow_Emerytury)
+            if (data2 < Zmiana_Procentow_Emerytury)
             {
-                if (lataZUniwersytetu > 179)
+                if (miesiaceSluzby > 179)
                 {
-                    lataZUniwersytetu = lataZUniwersytetu - 180;
-                    DodatekSocjalny = 40.0f + (float)((float)lataZUniwersytetu * 2.6f) / 12;
-                    DodatekSocjalny = LiczbaFloat2Miejsca(DodatekSocjalny);
-                    DodatekSocjalny += dodatkowe;
-                    DodatekSocjalny += gProcentyZCywila;
+                    miesiaceSluzby = miesiaceSluzby - 180;
+                    ProcentEmerytury = 40.0f + (float)((float)miesiaceSluzby * 2.6f) / 12;
+                    ProcentEmerytury = LiczbaFloat2Miejsca(ProcentEmerytury);
+                    ProcentEmerytury += dodatkowe;
+                    ProcentEmerytury += gProcentyZCywila;
                 }
             }
             else
             {
-                if (lataZUniwersytetu > 299)
+                if (miesiaceSluzby > 299)
                 {
-                    lataZUniwersytetu = lataZUniwersytetu - 300;
-                    DodatekSocjalny = 60.0f + ((float)lataZUniwersytetu * 3.0f / 12.0f);
-                    DodatekSocjalny += dodatkowe;
-                    DodatekSocjalny += gProcentyZCywila;
+                    miesiaceSluzby = miesiaceSluzby - 300;
+                    ProcentEmerytury = 60.0f + ((float)miesiaceSluzby * 3.0f / 12.0f);
+                    ProcentEmerytury += dodatkowe;
+                    ProcentEmerytury += gProcentyZCywila;
                 }
             }
             // The final rate, including the extra periods and the civilian part, never exceeds
             // 75%.
-            if (DodatekSocjalny > 75)
+            if (ProcentEmerytury > 75)
             {
-                DodatekSocjalny = 75;
+                ProcentEmerytury = 75;
             }
-            textBox70.Text = DodatekSocjalny.ToString("0.00");
+            textBox70.Text = ProcentEmerytury.ToString("0.00");
             float bruttoSPodstawaUposazenia = float.Parse(textBox15_Uposazenie_Brutto.Text) - OdczytajLiczbeFloat(textBox15_Dodatek_Staly.Text) - gSwiadczenieMotywacyjne;
             // The long-service benefit stored by ObliczDodatekZaDlugoletniaSluzbe is removed only
             // below 32 years. It must have been computed before this runs.
@@ -767,14 +767,14 @@ namespace Emerytura
                 bruttoSPodstawaUposazenia = bruttoSPodstawaUposazenia - gSwiadczeZaDlugoletniaSluzbe;
             }
             int mies = dateTimePicker11_Poczatek_Sluzby.Value.Month;
-            float unia = bruttoSPodstawaUposazenia * 0.99f;
+            float brutto99Procent = bruttoSPodstawaUposazenia * 0.99f;
             // Month-weighted share of a twelfth of the base. For a start in month 6 it is (0.5 *
             // 0.99B + 0.5 * B) / 12 = 0.995B / 12. The fixed allowance is then added scaled by
             // years / 10.
-            float glupekunia = (((mies / 12.0f) * unia) + (((12 - mies) / 12.0f) * bruttoSPodstawaUposazenia)) / 12;
-            bruttoSPodstawaUposazenia = bruttoSPodstawaUposazenia + glupekunia + OdczytajLiczbeFloat(textBox15_Dodatek_Staly.Text) * float.Parse(comboBox15_Lata_Dodatku.Text) / 10;
+            float dwunastaCzescRoczna = (((mies / 12.0f) * brutto99Procent) + (((12 - mies) / 12.0f) * bruttoSPodstawaUposazenia)) / 12;
+            bruttoSPodstawaUposazenia = bruttoSPodstawaUposazenia + dwunastaCzescRoczna + OdczytajLiczbeFloat(textBox15_Dodatek_Staly.Text) * float.Parse(comboBox15_Lata_Dodatku.Text) / 10;
 
-            float bruttoPomniejszone = bruttoSPodstawaUposazenia * DodatekSocjalny / 100;
+            float bruttoPomniejszone = bruttoSPodstawaUposazenia * ProcentEmerytury / 100;
             if (checkBox15_OT.Checked)
             {
                 textBox70_Emerytura_Brutto.Text = 0.ToString("0.00");
@@ -786,9 +786,9 @@ namespace Emerytura
             }
             // Fills gEmerytury_tablica_netto. The list below depends on that, and the returned
             // value is not used further.
-            float podatek = (float)ObliczPITRok(bruttoPomniejszone, gKosztyUzyskaniaPrzychodu, gPIT0, "emerytura");
+            float netto = (float)ObliczPITRok(bruttoPomniejszone, gKosztyUzyskaniaPrzychodu, gPIT0, "emerytura");
             comboBox70.Items.Clear();
-            float skladka = LiczbaFloat2Miejsca(podatek * 0.0110f);
+            float skladka = LiczbaFloat2Miejsca(netto * 0.0110f);
             skladka = 0f; // Brak składki na RZA
             for (int i = 0; i <= 11; i++)
             {
