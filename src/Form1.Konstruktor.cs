@@ -12,7 +12,6 @@ namespace Emerytura
     public partial class Form1 : Form
     {
         #region Zmienne
-        string gWersja = "";
         Funkcje F = new Funkcje();
         string NL = Environment.NewLine;
         bool gCzyInicjalizacja = true;

@@ -41,7 +41,6 @@ namespace Emerytura
             }
 
             DateTime Poczatek = dateTimePicker11_Poczatek_Sluzby.Value;
-            System.DateTime Teraz = System.DateTime.Now;
 
             DateTime Koniec = dateTimePicker13_Dzien_Odejscia.Value;
 
@@ -479,30 +478,28 @@ namespace Emerytura
 
             int Slu = ObliczRozniceCzasu(Pocz, Kon, "lata");
 
-            double PensjaZoldowki = PensjaNetto;
-
             // Each jubilee window covers two whole years of service. 19–20 years gives 0.75, 24–25
             // gives 1, 29–30 gives 1.5, 34–35 gives 2, and 39–40 gives 3 times the base. Any other
             // length gives 0.
             if (Slu >= 19 && Slu < 21)
             {
-                Jubileusz = 0.75 * PensjaZoldowki;
+                Jubileusz = 0.75 * PensjaNetto;
             }
             if (Slu >= 24 && Slu < 26)
             {
-                Jubileusz = 1f * PensjaZoldowki;
+                Jubileusz = 1f * PensjaNetto;
             }
             if (Slu >= 29 && Slu < 31)
             {
-                Jubileusz = 1.5 * PensjaZoldowki;
+                Jubileusz = 1.5 * PensjaNetto;
             }
             if (Slu >= 34 && Slu < 36)
             {
-                Jubileusz = 2 * PensjaZoldowki;
+                Jubileusz = 2 * PensjaNetto;
             }
             if (Slu >= 39 && Slu < 41)
             {
-                Jubileusz = 3 * PensjaZoldowki;
+                Jubileusz = 3 * PensjaNetto;
             }
 
             if (!chB_Jubileusz.Checked)
@@ -585,9 +582,6 @@ namespace Emerytura
             float UposBrutto = OdczytajLiczbeFloat(textBox15_Uposazenie_Brutto.Text);
 
             UposBrutto -= gSwiadczenieMotywacyjne;
-
-            bool dlaWyjezdzajacego = false;
-            ObliczPodatek(UposBrutto, gKosztyUzyskaniaPrzychodu, gSkladkaZdrowotnaPracownika, gPIT0, dlaWyjezdzajacego);
 
             textBox19_Odprawa_Zwolnienie.Text = "0";
             textBox19_Odprawa_Mieszkaniowa.Text = "0";

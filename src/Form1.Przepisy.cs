@@ -200,7 +200,7 @@ namespace Emerytura
                 float lataSkladkowe = (float)numericUpDown20_Lata_Skladkowe.Value * 2.6f;
                 if (numericUpDown20_Lata_Skladkowe.Value > 3)
                 {
-                    lataSkladkowe = 7.8f + (float)(numericUpDown20_Lata_Skladkowe.Value - (decimal)3) * 1.3f;
+                    lataSkladkowe = 7.8f + (float)(numericUpDown20_Lata_Skladkowe.Value - 3) * 1.3f;
                 }
                 float lataNieskladkowe = (float)numericUpDown20_Lata_Nieskladkowe.Value * 0.7f;
                 float uczelnia = ((float)numericUpDown20_MiesiaceWczesniej.Value * 2.6f) / 12;
@@ -236,7 +236,7 @@ namespace Emerytura
         }
         private double zaokr(double liczba)
         {
-            return liczba = Math.Round(liczba * 100) / 100;
+            return Math.Round(liczba * 100) / 100;
         }
         /// <summary>
         /// Rounds a monthly tax amount to whole units. It first cuts to full cents, then rounds
@@ -328,7 +328,7 @@ namespace Emerytura
                 podatek = Math.Round(podatek * 100) / 100;
                 tablicaPodatki[i] = podatek;
                 tablicaNetto[i] = netto;
-                tablicaNetto[i] = (double)Math.Round(tablicaNetto[i] * 100) / 100;
+                tablicaNetto[i] = Math.Round(tablicaNetto[i] * 100) / 100;
                 if (wybor == "emerytura")
                 {
                     gEmerytury_tablica_netto[i] = tablicaNetto[i];
@@ -736,7 +736,7 @@ namespace Emerytura
                 if (miesiaceSluzby > 179)
                 {
                     miesiaceSluzby = miesiaceSluzby - 180;
-                    ProcentEmerytury = 40.0f + (float)((float)miesiaceSluzby * 2.6f) / 12;
+                    ProcentEmerytury = 40.0f + miesiaceSluzby * 2.6f / 12;
                     ProcentEmerytury = LiczbaFloat2Miejsca(ProcentEmerytury);
                     ProcentEmerytury += dodatkowe;
                     ProcentEmerytury += gProcentyZCywila;
@@ -747,7 +747,7 @@ namespace Emerytura
                 if (miesiaceSluzby > 299)
                 {
                     miesiaceSluzby = miesiaceSluzby - 300;
-                    ProcentEmerytury = 60.0f + ((float)miesiaceSluzby * 3.0f / 12.0f);
+                    ProcentEmerytury = 60.0f + (miesiaceSluzby * 3.0f / 12.0f);
                     ProcentEmerytury += dodatkowe;
                     ProcentEmerytury += gProcentyZCywila;
                 }
@@ -805,8 +805,8 @@ namespace Emerytura
         //-----------------------------------Konwersje----------------------------
         private void TylkoCyfry(KeyEventArgs e)
         {
-            // Besides digits and control keys, key codes 45 and 46 are also let through.
-            if (!Char.IsNumber((char)e.KeyCode) && !Char.IsControl((char)e.KeyCode) && (ushort)e.KeyCode != 45 && (ushort)e.KeyCode != 46)
+            // Besides digits and control keys, Insert and Delete are also let through.
+            if (!Char.IsNumber((char)e.KeyCode) && !Char.IsControl((char)e.KeyCode) && e.KeyCode != Keys.Insert && e.KeyCode != Keys.Delete)
             {
                 e.SuppressKeyPress = true;
             }
