@@ -836,14 +836,6 @@ namespace Emerytura
                 {
                     t1a = line.Substring(3);
                 }
-                if (line.Contains("1a="))
-                {
-                    t1a = line.Substring(3);
-                }
-                if (line.Contains("1a="))
-                {
-                    t1a = line.Substring(3);
-                }
                 if (line.Contains("2a="))
                 {
                     t2a = line.Substring(3);
@@ -989,48 +981,47 @@ namespace Emerytura
         /// </summary>
         private void ObliczNormyMieszkaniowe()
         {
-             int Liczba_Norm = 0;
-             int Liczba_Osob = 0;
-                     if (radioButton14_Zolnierz.Checked)
-             {
-                                                 Liczba_Norm = 1;
+            int Liczba_Norm = 0;
+            int Liczba_Osob = 0;
+            if (radioButton14_Zolnierz.Checked)
+            {
+                Liczba_Norm = 1;
 
-                 if (comboBox15_Podstawa_Uposazenia.SelectedIndex > 16)
-                 {
-                     Liczba_Norm++;
-                 }
-                                 if (comboBox15_Podstawa_Uposazenia.SelectedIndex > 28)
-                 {
-                     Liczba_Norm++;
-                 }
-                 
-                                                 
-                                 if (checkBox50_Malzonek.Checked)
-                 {
-                                         if (numericUpDown50_ILosc_Dzieci.Value > 0)
-                     {
-                                                 Liczba_Osob = (int)numericUpDown50_ILosc_Dzieci.Value + 1;
-                     }
-                     else
-                     {
-                         Liczba_Osob = (int)numericUpDown50_ILosc_Dzieci.Value + 2;
-                     }
+                if (comboBox15_Podstawa_Uposazenia.SelectedIndex > 16)
+                {
+                    Liczba_Norm++;
+                }
+                if (comboBox15_Podstawa_Uposazenia.SelectedIndex > 28)
+                {
+                    Liczba_Norm++;
+                }
 
-                                                 Liczba_Norm += Liczba_Osob;
-                 }
-                 else
-                 {
-                     Liczba_Norm += (int)numericUpDown50_ILosc_Dzieci.Value;
-                 }
+                if (checkBox50_Malzonek.Checked)
+                {
+                    if (numericUpDown50_ILosc_Dzieci.Value > 0)
+                    {
+                        Liczba_Osob = (int)numericUpDown50_ILosc_Dzieci.Value + 1;
+                    }
+                    else
+                    {
+                        Liczba_Osob = (int)numericUpDown50_ILosc_Dzieci.Value + 2;
+                    }
 
-                 textBox50_Ilosc_Norm.Text = Liczba_Norm.ToString();
-             }
-             else
-             {
-                                                 textBox50_Ilosc_Norm.Text = "";
-             }
-                          
-                     ObliczNaleznosciOdejscie();
+                    Liczba_Norm += Liczba_Osob;
+                }
+                else
+                {
+                    Liczba_Norm += (int)numericUpDown50_ILosc_Dzieci.Value;
+                }
+
+                textBox50_Ilosc_Norm.Text = Liczba_Norm.ToString();
+            }
+            else
+            {
+                textBox50_Ilosc_Norm.Text = "";
+            }
+
+            ObliczNaleznosciOdejscie();
         }
 
         /// <summary>
