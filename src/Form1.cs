@@ -397,8 +397,8 @@ namespace Emerytura
         public const string Sciezka_ZUS_Wskaznik_Waloryzacji_Emerytur = @"ZUS/wskaznik waloryzacji emerytur.txt";
         public const string Sciezka_PWS_Teksty = @"PWS/PWS teksty.txt";
         public const string Sciezka_Pomoc = @"Pomoc/PomocFragmenty.txt";
-        public const string Sciezka_Pomo_Linki = @"Pomoc/Linki.txt";
-        public const string Sciezka_Pomoc_Ogolna = @"Pomoc/PomocOgolna.txt";
+        public const string Sciezka_Pomoc_Linki = @"Pomoc/Linki.txt";
+        public const string Sciezka_Pomoc_Ogolna = @"Pomoc/PomocOgólna.txt";
         public const string Sciezka_Pomoc_Szybka = @"Pomoc/PomocSzybka.txt";
         public const string Sciezka_Policja_Grupy = @"Policjanci/policja grupy.txt";
         public const string Sciezka_Policja_Stopnie = @"Policjanci/policja stopnie.txt";

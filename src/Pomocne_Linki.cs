@@ -30,7 +30,7 @@ namespace Emerytura
         /// </summary>
         private void DodajLinki()
         {
-            if (File.Exists("Pomoc/Linki.txt")) {
+            if (File.Exists(Form1.Sciezka_Pomoc_Linki)) {
                 int SzerokoscLinku = 25;
 
                 int x1 = 15;   //odleglosc od lewej
@@ -39,7 +39,7 @@ namespace Emerytura
 
                 LinkLabel[] links = new LinkLabel[10];
 
-                foreach (string line in File.ReadLines("Pomoc/Linki.txt"))
+                foreach (string line in File.ReadLines(Form1.Sciezka_Pomoc_Linki))
                 {
                     links[i] = new LinkLabel();
                     links[i].AutoSize = true;
