@@ -256,7 +256,7 @@ namespace Emerytura
             // leaves a valid selection.
             comboBox15_Klasa_Specjalisty.SelectedIndex = 0;
 
-            #region Odczytywanie danych do oprogramowania ze ustawienia.txt
+            #region Odczytywanie danych użytkownika z Dane uzytkownika.txt
             if (File.Exists(Sciezka_Dane_Uzytkownika))
             {
                 // All saved fields share one try block: the first missing key or non-numeric value
@@ -286,8 +286,8 @@ namespace Emerytura
                 if (F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Gratyfikacja") == "nie") { chB_Gratyfikacja.Checked = false; } else { chB_Gratyfikacja.Checked = true; }
                 if (F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Zwrot podatku") == "nie") { chB_ZwrotPodatku.Checked = false; } else { chB_ZwrotPodatku.Checked = true; }
                 if (F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Ekwiwalent") == "nie") { chB_Ekwiwalent.Checked = false; } else { chB_Ekwiwalent.Checked = true; }
-                string komentarz = F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Klasa specjalisty");
-                comboBox15_Klasa_Specjalisty.SelectedIndex = Math.Max(0, comboBox15_Klasa_Specjalisty.Items.IndexOf(komentarz));
+                string klasa = F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Klasa specjalisty");
+                comboBox15_Klasa_Specjalisty.SelectedIndex = Math.Max(0, comboBox15_Klasa_Specjalisty.Items.IndexOf(klasa));
                 // NumericUpDown.Value throws when the parsed number lies outside the control's
                 // Minimum to Maximum, which the catch below reports as a corrupt file.
                 numericUpDown150.Value = int.Parse(F.OdczytajUstawienia(Sciezka_Dane_Uzytkownika, "Lata za 2%"));
@@ -375,17 +375,17 @@ namespace Emerytura
             #region Czy jest dostęp do komunikatów
             try
             {
-                string sprawdz;
+                string komunikat;
                 // The first line of the notice is expected as "Wersja=x.y.z.w"; the text after "="
                 // is compared as a string with the file version of this program.
                 using (WebClient client = new WebClient())
                 using (StreamReader odpowiedz = new StreamReader(client.OpenRead("http://emerytura.example/Komunikat.txt")))
                 {
-                    sprawdz = odpowiedz.ReadToEnd();
+                    komunikat = odpowiedz.ReadToEnd();
                 }
-                textBox60.AppendText(sprawdz);
+                textBox60.AppendText(komunikat);
                 string Nowa_Wersja;
-                StringReader reader = new StringReader(sprawdz);
+                StringReader reader = new StringReader(komunikat);
                 // An empty notice has no first line and names no version, so it counts as this one.
                 Nowa_Wersja = reader.ReadLine() ?? currentversion;
                 if (Nowa_Wersja.Contains("Wersja" ))
