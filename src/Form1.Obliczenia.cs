@@ -48,7 +48,7 @@ namespace Emerytura
             int Lata_Sluzby = ObliczRozniceCzasu(Poczatek, Koniec, "lata");
 
             //Ile powinno byc wysługi
-            float Ile_Powinno_Bylo = ObliczDodatekWysluge(Podstawa, Lata_Sluzby, gDlaKogo);
+            float Dodatek_Za_Wysluge = ObliczDodatekWysluge(Podstawa, Lata_Sluzby, gDlaKogo);
             // This is the seniority bonus for one year less. Below, the difference between the
             // two bonuses is taken off the gross, so the yearly tax uses last year's bonus
             // when the start month is earlier than the leaving month.
@@ -57,10 +57,10 @@ namespace Emerytura
             float Ile_Bylo_Za_DLS = ObliczDodatekZaDlugoletniaSluzbe(Podstawa, Lata_Sluzby, gDlaKogo);
 
             //Dodatek za wysługę lat
-            textBox15_Dodatek_Wysluga.Text = Ile_Powinno_Bylo.ToString();
+            textBox15_Dodatek_Wysluga.Text = Dodatek_Za_Wysluge.ToString();
 
             //Uposażenie brutto:
-            float UposBrutto = Podstawa + Ile_Powinno_Bylo + OdczytajLiczbeFloat(textBox15_Dodatek_Staly.Text);
+            float UposBrutto = Podstawa + Dodatek_Za_Wysluge + OdczytajLiczbeFloat(textBox15_Dodatek_Staly.Text);
 
             // These checks run in sequence and a later one overrides an earlier one. Under 25
             // years gives 0, 25 to 28 years gives 1500, and 29 or more gives 2500. When the box is
@@ -92,7 +92,7 @@ namespace Emerytura
             UposBrutto += gSwiadczenieMotywacyjne;
 
             // The long-service amount is added after the incentive. It is not part of
-            // Ile_Powinno_Bylo, so the tax adjustment below leaves it untouched.
+            // Dodatek_Za_Wysluge, so the tax adjustment below leaves it untouched.
             UposBrutto += Ile_Bylo_Za_DLS;
 
             //SF SPECJALISTA:
@@ -136,7 +136,7 @@ namespace Emerytura
             float PensjaNetto = 0;
             if (dateTimePicker11_Poczatek_Sluzby.Value.Month < dateTimePicker13_Dzien_Odejscia.Value.Month) 
             {
-                PensjaNetto = (float)ObliczPITRok(UposBrutto - (Ile_Powinno_Bylo - Jakby_Byl_O_Rok_Krocej), gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
+                PensjaNetto = (float)ObliczPITRok(UposBrutto - (Dodatek_Za_Wysluge - Jakby_Byl_O_Rok_Krocej), gKosztyUzyskaniaPrzychodu, gPIT0, "uposazenie");
             }
             else 
             {

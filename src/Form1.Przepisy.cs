@@ -161,17 +161,17 @@ namespace Emerytura
             // Skipped during form setup so that loading the controls does not rebuild the list.
             if (!gCzyInicjalizacja)
             {
-                float a;
+                float nowaKwotaBazowa;
                 // Only the text before the first ':' is read. Unparsable text gives 0 with a beep,
-                // which makes c zero or non-finite.
-                if (comboBox_Podwyzki_Kwota_Bazowa.Text.Contains(":")) a = OdczytajLiczbeFloat(comboBox_Podwyzki_Kwota_Bazowa.Text.Substring(0, comboBox_Podwyzki_Kwota_Bazowa.Text.IndexOf(":")));
-                else a = OdczytajLiczbeFloat(comboBox_Podwyzki_Kwota_Bazowa.Text);
-                float b;
-                if (comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text.Contains(":")) b = OdczytajLiczbeFloat(comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text.Substring(0, comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text.IndexOf(":")));
-                else b = OdczytajLiczbeFloat(comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text);
+                // which makes mnoznik zero or non-finite.
+                if (comboBox_Podwyzki_Kwota_Bazowa.Text.Contains(":")) nowaKwotaBazowa = OdczytajLiczbeFloat(comboBox_Podwyzki_Kwota_Bazowa.Text.Substring(0, comboBox_Podwyzki_Kwota_Bazowa.Text.IndexOf(":")));
+                else nowaKwotaBazowa = OdczytajLiczbeFloat(comboBox_Podwyzki_Kwota_Bazowa.Text);
+                float nowyWskaznik;
+                if (comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text.Contains(":")) nowyWskaznik = OdczytajLiczbeFloat(comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text.Substring(0, comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text.IndexOf(":")));
+                else nowyWskaznik = OdczytajLiczbeFloat(comboBox_Podwyzki_Wsk_Kwoty_Bazowej.Text);
                 // Scale factor against the stored base values. Equal base and index give 1, and a
                 // base 10% higher gives 1.1.
-                float c = a * b / (gKwota_Bazowa * gWskaznik_Kwoty_Bazowej);
+                float mnoznik = nowaKwotaBazowa * nowyWskaznik / (gKwota_Bazowa * gWskaznik_Kwoty_Bazowej);
                 if (File.Exists(Sciezka_Zolnierze_Uposazenia))
                 {
                     comboBox15_Podstawa_Uposazenia.Items.Clear();
@@ -180,7 +180,7 @@ namespace Emerytura
                         // Each line must hold a number before its last ':'. The number is scaled,
                         // the suffix is kept, and '*' marks the entry as recalculated. A line
                         // without ':' makes Substring throw.
-                        float przeliczonaPensja = c * float.Parse(sLine.Substring(0, sLine.LastIndexOf(":")));
+                        float przeliczonaPensja = mnoznik * float.Parse(sLine.Substring(0, sLine.LastIndexOf(":")));
                         comboBox15_Podstawa_Uposazenia.Items.Add(przeliczonaPensja.ToString("0.00") + sLine.Substring(sLine.LastIndexOf(":")) + "*");
                     }
                     // Needs at least 16 lines. With fewer, setting the index throws.
@@ -715,10 +715,10 @@ namespace Emerytura
         private void ObliczEmeryture()
         {
             DateTime Zmiana_Procentow_Emerytury = new DateTime(2013, 01, 01);
-            DateTime data1 = dateTimePicker13_Dzien_Odejscia.Value;
-            DateTime data2 = dateTimePicker11_Poczatek_Sluzby.Value;
+            DateTime Koniec = dateTimePicker13_Dzien_Odejscia.Value;
+            DateTime Poczatek = dateTimePicker11_Poczatek_Sluzby.Value;
             int Razem_Lata;
-            Razem_Lata = ObliczRozniceCzasu(data2, data1, "lata");
+            Razem_Lata = ObliczRozniceCzasu(Poczatek, Koniec, "lata");
             float dodatkowe = 0;
             float ProcentEmerytury = 0;
             dodatkowe = dodatkowe + (float)numericUpDown150.Value * 2f;
@@ -726,12 +726,12 @@ namespace Emerytura
             dodatkowe = dodatkowe + (float)numericUpDown152.Value * 0.5f;
             dodatkowe = dodatkowe + (float)numericUpDown153.Value;
             dodatkowe = dodatkowe + ((float)nUD_15a.Value * 1.3f + (float)nUD_15a_m.Value * 1.3f / 12f);
-            int miesiaceSluzby = ObliczRozniceCzasu(data2, data1, "cmiesiace");
+            int miesiaceSluzby = ObliczRozniceCzasu(Poczatek, Koniec, "cmiesiace");
             // Service that started before the cut-off date needs 180 months and starts at 40%,
             // plus 2.6% per further year counted by month. Example: 240 months gives 40 + 60 * 2.6
             // / 12 = 53%. A later start needs 300 months and starts at 60% plus 3% a year. Below
             // the threshold the rate stays 0 and extra periods are not added.
-            if (data2 < Zmiana_Procentow_Emerytury)
+            if (Poczatek < Zmiana_Procentow_Emerytury)
             {
                 if (miesiaceSluzby > 179)
                 {
