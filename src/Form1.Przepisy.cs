@@ -711,7 +711,7 @@ namespace Emerytura
             else s = x1.ToString() + "-" + x2.ToString();
             return s;
         }
-        //------------------------Przliczanie emerytury----------------------
+        //------------------------Przeliczanie emerytury----------------------
         private void ObliczEmeryture()
         {
             DateTime Zmiana_Procentow_Emerytury = new DateTime(2013, 01, 01);
